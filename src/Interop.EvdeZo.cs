@@ -14,7 +14,7 @@ namespace EvdeZo
     [ComImport()]
     [Guid("3DC84789-FB08-4F01-88F2-70725CD0DE6E")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface INIManager___v2
+    public interface _INIManager
     {
         
         /// <summary>
@@ -290,7 +290,7 @@ namespace EvdeZo
     [ComImport]
     [Guid("5B237186-D5D8-46ED-B8FD-9B83C58F0A06")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface LocalInfo___v0
+    public interface _LocalInfo
     {
         /// <summary>
         /// The setter takes a BSTR. A null string is passed through as a null BSTR.
@@ -490,5 +490,36 @@ namespace EvdeZo
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
+    }
+
+    [ComImport()]
+    [Guid("B71A697B-1587-4989-8BB7-411B3B1DB8C9")]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _Keys
+    {
+        
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        System.Collections.IEnumerator GetEnumerator();
+    }
+
+    [ComImport()]
+    [Guid("B71A697B-1587-4989-8BB7-411B3B1DB8C9")]
+    [CoClass(typeof(KeysClass))]
+    public interface Keys : _Keys
+    {
+    }
+
+    [ComImport()]
+    [Guid("5B237186-D5D8-46ED-B8FD-9B83C58F0A06")]
+    public interface LocalInfo : _LocalInfo, __LocalInfo_Event
+    {
+    }
+
+    [ComImport()]
+    [Guid("7F2625F9-0C1F-43D8-B392-D18F3225D360")]
+    public interface _ITheme
+    {
     }
 }

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace EvdeZo {
+    using Zalverix3Hooks;
     
     
     /// <summary>

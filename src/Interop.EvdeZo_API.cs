@@ -306,7 +306,7 @@ internal sealed partial class __LocalInfo_EventProvider : __LocalInfo_Event, IDi
 /// </summary>
 [TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComImport, Guid("b8389597-f7cd-4c9a-8341-8c87392cb9f6")]
-public interface ActiveBarFiller___v0
+public interface _ActiveBarFiller
 {
     [DispId(0x60030001), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.BStr)]
@@ -336,7 +336,7 @@ public class ActiveBarFillerClass : _ActiveBarFiller, ActiveBarFiller
 /// </summary>
 [TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComImport, Guid("d8a6cb68-f9b9-4c94-8744-35a0d1ab3ce6"), DefaultMember("Handle")]
-public interface CommonFacade___v1
+public interface _CommonFacade
 {
     /// <summary>
     /// DispId 0 is the default member of a dispatch interface, which DefaultMember("Handle")
@@ -399,6 +399,21 @@ public class CommonFacadeClass : _CommonFacade, CommonFacade
     [DispId(0x00000000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object Handle();
+
+    [DispId(0x68030002)]
+    public virtual extern clsCommonDatas CommonDatas { [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)] get; }
+
+    [DispId(0x68030001)]
+    public virtual extern _INIManager INI { [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)] get; }
+
+    [DispId(0x68030000)]
+    public virtual extern INIManager5 INI5 { [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)] get; }
+
+    [DispId(0x68030003)]
+    public virtual extern object Handle2 { [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.IDispatch)] get; [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+
+    [DispId(0x68030004)]
+    public virtual extern ILibAnchors LibAnchors { [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)] get; [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][param: In, MarshalAs(UnmanagedType.Interface)] set; }
 }
 
 [ClassInterface(ClassInterfaceType.None), Guid("b1dfc24f-7a31-4147-9185-88630fc75f53"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
@@ -431,6 +446,26 @@ public class FSCReplacerClass : _FSCReplacer, FSCReplacer, _clsFileSystemControl
     public virtual extern string get_ZalverixWFolders([In][Out] ref EnumFoldersPaths lIx);
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public virtual extern void set_ZalverixWFolders([In][Out] ref EnumFoldersPaths lIx, [In][MarshalAs(UnmanagedType.BStr)] string p1);
+
+    extern string _clsFileSystemController.gsUserName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+    extern int _clsFileSystemController.lDebugId { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    extern string _clsFileSystemController.get_ZalverixWHelpFileName([Optional][In][Out] ref bool bPopup, [Optional][In][Out] ref bool bShowErr);
+
+    extern string _clsFileSystemController.gcZALVERIX25FileExt { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; }
+
+    extern string _clsFileSystemController.gcIBNFileExt { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; }
+
+    extern string _clsFileSystemController.gcAW2FileExt { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; }
+
+    extern string _clsFileSystemController.DefaultWorkspaceRoot { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; }
+
+    extern string _clsFileSystemController.DefaultUserFolder { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; }
+
+    extern string _clsFileSystemController.SaveFolder { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; }
 }
 
 [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("8287d573-20ca-4817-9bea-f63ef8e9bdf7")]
@@ -459,6 +494,84 @@ public class FolderManagerClass : _FolderManager, FolderManager
 
     [DispId(0x60030013), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public virtual extern void LoadFromINI();
+}
+
+[ComImport, Guid("b8389597-f7cd-4c9a-8341-8c87392cb9f6"), CoClass(typeof(ActiveBarFillerClass))]
+public interface ActiveBarFiller : _ActiveBarFiller
+{
+}
+
+[ComImport, Guid("d8a6cb68-f9b9-4c94-8744-35a0d1ab3ce6"), CoClass(typeof(CommonFacadeClass)), DefaultMember("Handle")]
+public interface CommonFacade : _CommonFacade
+{
+}
+
+[TypeLibType(TypeLibTypeFlags.FHidden)]
+[ComImport, Guid("90138ca4-15f0-4262-9755-6e4e532ee490")]
+public interface _FSCReplacer
+{
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void TearDown();
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void SetDefaultForIx([In][Out] ref EnumFoldersPaths lIx);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void SetDefaults();
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void SaveToRegistry();
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void Refresh();
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string get_ZalverixWFolders([In][Out] ref EnumFoldersPaths lIx);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void set_ZalverixWFolders([In][Out] ref EnumFoldersPaths lIx, [In][MarshalAs(UnmanagedType.BStr)] string p1);
+}
+
+[ComImport, Guid("90138ca4-15f0-4262-9755-6e4e532ee490"), CoClass(typeof(FSCReplacerClass))]
+public interface FSCReplacer : _FSCReplacer
+{
+}
+
+[TypeLibType(TypeLibTypeFlags.FHidden)]
+[ComImport, Guid("7f68a3fd-792e-41b7-8e2c-4c61ee8966cb")]
+public interface _FolderManager
+{
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0x6003000d)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object SetPath([In] EnumFoldersPaths Index, [In][MarshalAs(UnmanagedType.BStr)] string AbsolutePath, [Optional, DefaultParameterValue(false), In] bool ForceAbsolute);
+
+    [DispId(0x6003000e), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string SetDefault([In] EnumFoldersPaths Index);
+
+    [DispId(0x6003000f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    Array GetSerializables();
+
+    [DispId(0x60030012), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void SaveToINI();
+
+    [DispId(0x60030013), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void LoadFromINI();
+}
+
+[ComImport, Guid("7f68a3fd-792e-41b7-8e2c-4c61ee8966cb"), CoClass(typeof(FolderManagerClass))]
+public interface FolderManager : _FolderManager
+{
+}
+
+[ComImport, Guid("6af5205a-6bbd-465b-9ec7-ac8cb931bb34")]
+public interface clsCommonDatas
+{
+}
+
+[ComImport, Guid("765ed344-0db5-4102-8e9b-1054df3dc101")]
+public interface ILibAnchors
+{
 }
 
 #pragma warning restore 1591

@@ -3,6 +3,7 @@ namespace EvdeZo
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using Zalverix3Hooks;
 
     /// <summary>
     /// COM import of the host's shared-services object; nothing is implemented in managed code,

@@ -1,6 +1,7 @@
 namespace EvdeZo {
     using System;
     using System.Runtime.InteropServices;
+    using Zalverix3Hooks;
     
     
     /// <summary>

@@ -1,5 +1,5 @@
 namespace EvdeZo {
-    using TServerCommon;
+    using Zalverix3Hooks;
     using System.Runtime.InteropServices;
     
     

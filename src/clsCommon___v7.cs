@@ -3,6 +3,7 @@ namespace EvdeZo
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using Zalverix3Hooks;
 
     /// <summary>
     /// COM interface imported from a type library, so every member's DispId and declaration order
