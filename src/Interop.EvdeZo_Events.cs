@@ -72,6 +72,25 @@ internal sealed partial class __INIManager5_EventProvider
         add { add_OnWriteValue(value); }
         remove { remove_OnWriteValue(value); }
     }
+
+    /// <summary>
+    /// Detaches every sink still advised and releases the connection point. Dispose calls it too.
+    /// </summary>
+    ~__INIManager5_EventProvider()
+    {
+        lock (this) {
+            try {
+                if (m_ConnectionPoint != null) {
+                    foreach (__INIManager5_SinkHelper tmp in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            } catch (Exception) {
+                // A finalizer lets no exception escape.
+            }
+        }
+    }
 }
 
 internal sealed partial class __LocalInfo_EventProvider
@@ -92,6 +111,21 @@ internal sealed partial class __LocalInfo_EventProvider
     {
         add { add_ChangeMenuFontSize(value); }
         remove { remove_ChangeMenuFontSize(value); }
+    }
+
+    ~__LocalInfo_EventProvider()
+    {
+        lock (this) {
+            try {
+                if (m_ConnectionPoint != null) {
+                    foreach (__LocalInfo_SinkHelper tmp in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            } catch (Exception) {
+            }
+        }
     }
 }
 }
