@@ -34,10 +34,10 @@ namespace EvdeZo.Tests
             localInfo.ChangeMenuFontSize += size => heard.Add("menu " + size);
 
             host.FontName = "Tahoma";
-            host.FontSize = 10.5f;
+            host.FontSize = 11f;
             host.MenuFontSize = 9f;
 
-            Assert.Equal(new[] { "name Tahoma", "size 10.5", "menu 9" }, heard);
+            Assert.Equal(new[] { "name Tahoma", "size 11", "menu 9" }, heard);
         }
 
         [Fact]
