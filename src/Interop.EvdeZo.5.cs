@@ -381,7 +381,7 @@ namespace EvdeZo
     {
 
         /// <summary>
-        /// The DispIds here match clsFileSystemController___v0/v1, so class-level and
+        /// The DispIds here match _clsFileSystemController and ___v1, so class-level and
         /// interface-level late-bound calls hit the same members.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809385)]
@@ -704,7 +704,7 @@ namespace EvdeZo
 
     /// <summary>
     /// Second hidden version of the controller interface. Its members and DispIds are identical to
-    /// ___v0, so the same COM object answers through either.
+    /// _clsFileSystemController, so the same COM object answers through either.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
@@ -756,8 +756,8 @@ namespace EvdeZo
         void Refresh();
 
         /// <summary>
-        /// Both arguments are Optional and ByRef, as on ___v0. The callee may write to the caller's
-        /// variables.
+        /// Both arguments are Optional and ByRef, as on _clsFileSystemController. The callee may
+        /// write to the caller's variables.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1745027109)]

@@ -148,7 +148,7 @@ namespace EvdeZo
     }
 
     /// <summary>
-    /// This declares the same members as INIManager___v2 but under a different GUID. Each GUID is
+    /// This declares the same members as _INIManager but under a different GUID. Each GUID is
     /// its own COM contract, so a change to one interface must not be copied into the other unless
     /// the native layouts truly match.
     /// </summary>
@@ -168,8 +168,8 @@ namespace EvdeZo
         object LoadINIBoolean([In()] [MarshalAs(UnmanagedType.BStr)] string Section, [In()] [MarshalAs(UnmanagedType.BStr)] string Key, [Optional()] [In()] bool Default);
         
         /// <summary>
-        /// As in v2, the put and get for INIFileName share DispId 1745027076 but are separate
-        /// vtable entries.
+        /// As in _INIManager, the put and get for INIFileName share DispId 1745027076 but are
+        /// separate vtable entries.
         /// </summary>
         [DispId(1745027076)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -487,6 +487,7 @@ public class FolderManagerClass : _FolderManager, FolderManager
     /// component.
     /// </summary>
     [DispId(0x6003000f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.SafeArray)]
     public virtual extern Array GetSerializables();
 
     [DispId(0x60030012), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -550,6 +551,7 @@ public interface _FolderManager
     string SetDefault([In] EnumFoldersPaths Index);
 
     [DispId(0x6003000f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.SafeArray)]
     Array GetSerializables();
 
     [DispId(0x60030012), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
