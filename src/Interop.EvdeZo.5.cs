@@ -1,13 +1,13 @@
 namespace EvdeZo
 {
     /// <summary>
-    /// Hidden versioned dispatch interface for the debug object. TypeLibType 16 is the Hidden flag,
-    /// so type-library browsers do not list it. ComConversionLoss means some type-library detail
+    /// Hidden versioned dispatch interface for the debug object. The FHidden flag keeps
+    /// type-library browsers from listing it. ComConversionLoss means some type-library detail
     /// could not be shown in these managed signatures, so the COM side may expect more than what is
     /// declared here.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComConversionLossAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B5844E49-A8CE-4F91-A5A0-D85F63B0A7BA")]
     public interface _clsDebug
@@ -223,12 +223,12 @@ namespace EvdeZo
     }
 
     /// <summary>
-    /// Hidden versioned dispatch interface (TypeLibType 16) for the file-system controller. The
+    /// Hidden versioned dispatch interface for the file-system controller. The
     /// ___v1 interface below declares the same members with the same DispIds, so a change to one
     /// should be mirrored in the other.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("7DBF44EF-42F7-4A36-9506-56013C856CC2")]
     public interface _clsFileSystemController
     {
@@ -369,13 +369,13 @@ namespace EvdeZo
     }
 
     /// <summary>
-    /// Creatable co-class for the controller. TypeLibType 11 combines the AppObject, CanCreate and
+    /// Creatable co-class for the controller. Its TypeLibType combines the AppObject, CanCreate and
     /// PredeclId flags. Only the method members are declared on the class itself. The properties
     /// are reached through the implemented interfaces.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("D6E27184-CE2D-4FB6-AE82-EE1BB107FEFD")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(11)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FAppObject | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FPreDeclId)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class clsFileSystemControllerClass : clsFileSystemController, _clsFileSystemController
     {
@@ -483,14 +483,14 @@ namespace EvdeZo
     }
 
     /// <summary>
-    /// Creatable debug co-class (TypeLibType 11) with ComConversionLoss. Only the log-file and
+    /// Creatable debug co-class with ComConversionLoss. Only the log-file and
     /// call-log accessors are declared on the class. Other members, such as the bDebug setter, must
     /// be reached through an interface cast.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("686F8E5D-24DB-48C1-AF4D-83D63792DC61")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(11)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FAppObject | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FPreDeclId)]
     [System.Runtime.InteropServices.ComConversionLossAttribute()]
     public class clsDebugClass : _clsDebug, clsDebug
     {
@@ -707,7 +707,7 @@ namespace EvdeZo
     /// _clsFileSystemController, so the same COM object answers through either.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("00CC7D6D-F42F-44F8-95EB-CFCD3D3F8DBB")]
     public interface clsFileSystemController___v1
     {
@@ -846,7 +846,7 @@ namespace EvdeZo
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("EB62C78D-1997-4DF8-881F-00C9FD1B2A44")]
     public interface _clsFSCOld
     {

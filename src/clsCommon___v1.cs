@@ -11,7 +11,7 @@ namespace EvdeZo
     /// vtable-bound interface the declaration order must match the type library, so reordering or
     /// inserting members shifts every later slot and calls land on the wrong function.
     /// </summary>
-    [ComImport, Guid("D5365921-2BD2-4D86-98DA-B4D811D26462"), TypeLibType((short) 0x10), ComConversionLoss]
+    [ComImport, Guid("D5365921-2BD2-4D86-98DA-B4D811D26462"), TypeLibType(TypeLibTypeFlags.FHidden), ComConversionLoss]
     public interface clsCommon___v1
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000b)]

@@ -7,9 +7,10 @@ namespace EvdeZo {
     /// <summary>
     /// COM interface imported from a type library, so member order and DispIds must match the
     /// server's vtable exactly; reordering, inserting or removing members here breaks early-bound
-    /// calls. TypeLibType 16 marks it dual, so late-bound callers also dispatch by these DispIds.
+    /// calls. With no InterfaceType it is imported as dual, so late-bound callers also dispatch by
+    /// these DispIds.
     /// </summary>
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("96B2E5C2-5729-4354-81DC-02B6494068ED")]
     [ComImport()]
     [ComConversionLoss()]

@@ -9,7 +9,7 @@ namespace EvdeZo
     /// COM interface imported from a type library, so every member's DispId and declaration order
     /// must match the server's vtable; reordering or inserting members breaks calls at runtime.
     /// </summary>
-    [TypeLibType((short) 16), ComConversionLoss, ComImport, Guid("4BBC155C-B41A-4EFE-AB04-C2254CA008E9")]
+    [TypeLibType(TypeLibTypeFlags.FHidden), ComConversionLoss, ComImport, Guid("4BBC155C-B41A-4EFE-AB04-C2254CA008E9")]
     public interface clsCommon___v7
     {
         /// <summary>
