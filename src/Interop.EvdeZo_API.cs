@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using EvdeZo;
 namespace EvdeZo{
 /// <summary>
 /// Sink object handed to the component through Advise. The component calls OnWriteValue on it, and
@@ -14,9 +13,9 @@ public sealed class __INIManager5_SinkHelper : __INIManager5
 {
     public int m_dwCookie;
     public __INIManager5_OnWriteValueEventHandler m_OnWriteValueDelegate;
-    public void OnWriteValue(string a, string b, object c)
+    public void OnWriteValue(string Section, string Key, object Value)
     {
-        if (m_OnWriteValueDelegate != null) { m_OnWriteValueDelegate.Invoke(a, b, c); return; }
+        if (m_OnWriteValueDelegate != null) { m_OnWriteValueDelegate.Invoke(Section, Key, Value); }
     }
 
     internal __INIManager5_SinkHelper()
@@ -35,16 +34,14 @@ internal sealed partial class __INIManager5_EventProvider : __INIManager5_Event,
 
     private void Init()
     {
-        System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
         // Byte form of the identifier of the outgoing event interface that FindConnectionPoint
         // looks up in the container.
-        System.Guid tmpg = new Guid(new Byte[] { 0xbf, 0xa9, 0x5d, 0x27, 0xb2, 0xfb, 0x27, 0x43, 0xab, 0x86, 0xb, 0x5d, 0xbb, 0xb9, 0x4d, 0x48 });
-        this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpg, out tmp);
-        this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+        System.Guid eventInterfaceId = new Guid(new Byte[] { 0xbf, 0xa9, 0x5d, 0x27, 0xb2, 0xfb, 0x27, 0x43, 0xab, 0x86, 0xb, 0x5d, 0xbb, 0xb9, 0x4d, 0x48 });
+        this.m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out this.m_ConnectionPoint);
         this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
-    public void add_OnWriteValue(__INIManager5_OnWriteValueEventHandler h)
+    public void add_OnWriteValue(__INIManager5_OnWriteValueEventHandler handler)
     {
         // Every add and remove call locks on the provider, so Init, the list and the connection
         // point change under one lock.
@@ -52,21 +49,18 @@ internal sealed partial class __INIManager5_EventProvider : __INIManager5_Event,
             if (m_ConnectionPoint == null) { Init(); }
             // Each handler gets its own sink helper and its own advise cookie. Adding the same
             // handler twice makes two subscriptions, and it is then called twice per event.
-            __INIManager5_SinkHelper tmp = new __INIManager5_SinkHelper();
-            int dwCookie = 0;
-            // Advise runs before the handler is stored two lines below, so an event raised in
+            __INIManager5_SinkHelper helper = new __INIManager5_SinkHelper();
+            // Advise runs before the handler is stored on the next line, so an event raised in
             // between reaches a sink whose delegate is still null. The null check in the sink
-            // helper drops that call. If Advise throws, nothing is added to the list.
-            m_ConnectionPoint.Advise(tmp, out dwCookie);
-            // The cookie is kept on the helper because Unadvise needs it to detach exactly this
-            // sink.
-            tmp.m_dwCookie = dwCookie;
-            tmp.m_OnWriteValueDelegate = h;
-            m_aEventSinkHelpers.Add(tmp);
+            // helper drops that call. If Advise throws, nothing is added to the list. The cookie
+            // is kept on the helper because Unadvise needs it to detach exactly this sink.
+            m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+            helper.m_OnWriteValueDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
         }
     }
 
-    public void remove_OnWriteValue(__INIManager5_OnWriteValueEventHandler h)
+    public void remove_OnWriteValue(__INIManager5_OnWriteValueEventHandler handler)
     {
         lock (this) {
             // A null list means nothing was added yet or the last sink was already removed. The
@@ -76,13 +70,13 @@ internal sealed partial class __INIManager5_EventProvider : __INIManager5_Event,
                 int iIndex = 0;
                 if (0 < iLength) {
                     do {
-                        __INIManager5_SinkHelper tmp = (__INIManager5_SinkHelper)(m_aEventSinkHelpers[iIndex]);
+                        __INIManager5_SinkHelper helper = (__INIManager5_SinkHelper)(m_aEventSinkHelpers[iIndex]);
                         // Delegate equality compares target and method, so a newly built delegate
                         // for the same method still matches. Each call removes only the first
                         // matching sink.
-                        if (tmp.m_OnWriteValueDelegate != null && tmp.m_OnWriteValueDelegate.Equals(h) == true) {
+                        if (helper.m_OnWriteValueDelegate != null && helper.m_OnWriteValueDelegate.Equals(handler)) {
                             m_aEventSinkHelpers.RemoveAt(iIndex);
-                            m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // iLength is the count taken before RemoveAt, so a value above 1 means
                             // other sinks are still advised and the connection point must stay
                             // open. With 2 sinks, removing one leaves 1 and the loop breaks here.
@@ -128,19 +122,19 @@ public sealed class __LocalInfo_SinkHelper : __LocalInfo
     public __LocalInfo_ChangeFontNameEventHandler m_ChangeFontNameDelegate;
     public __LocalInfo_ChangeFontSizeEventHandler m_ChangeFontSizeDelegate;
     public __LocalInfo_ChangeMenuFontSizeEventHandler m_ChangeMenuFontSizeDelegate;
-    public void ChangeFontName(string a)
+    public void ChangeFontName(string FontName)
     {
-        if (m_ChangeFontNameDelegate != null) { m_ChangeFontNameDelegate.Invoke(a); return; }
+        if (m_ChangeFontNameDelegate != null) { m_ChangeFontNameDelegate.Invoke(FontName); }
     }
 
-    public void ChangeFontSize(float a)
+    public void ChangeFontSize(float FontSize)
     {
-        if (m_ChangeFontSizeDelegate != null) { m_ChangeFontSizeDelegate.Invoke(a); return; }
+        if (m_ChangeFontSizeDelegate != null) { m_ChangeFontSizeDelegate.Invoke(FontSize); }
     }
 
-    public void ChangeMenuFontSize(float a)
+    public void ChangeMenuFontSize(float MenuFontSize)
     {
-        if (m_ChangeMenuFontSizeDelegate != null) { m_ChangeMenuFontSizeDelegate.Invoke(a); return; }
+        if (m_ChangeMenuFontSizeDelegate != null) { m_ChangeMenuFontSizeDelegate.Invoke(MenuFontSize); }
     }
 
     internal __LocalInfo_SinkHelper()
@@ -161,29 +155,25 @@ internal sealed partial class __LocalInfo_EventProvider : __LocalInfo_Event, IDi
 
     private void Init()
     {
-        System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
         // Byte form of the identifier of the outgoing font-notification interface looked up in the
         // container.
-        System.Guid tmpg = new Guid(new Byte[] { 0xb8, 0xae, 0xe7, 0x5b, 0x9b, 0x90, 0x5f, 0x4f, 0xa5, 0x77, 0x24, 0x56, 0xd9, 0xbe, 0xa4, 0x1c });
-        this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpg, out tmp);
-        this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+        System.Guid eventInterfaceId = new Guid(new Byte[] { 0xb8, 0xae, 0xe7, 0x5b, 0x9b, 0x90, 0x5f, 0x4f, 0xa5, 0x77, 0x24, 0x56, 0xd9, 0xbe, 0xa4, 0x1c });
+        this.m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out this.m_ConnectionPoint);
         this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
-    public void add_ChangeFontName(__LocalInfo_ChangeFontNameEventHandler h)
+    public void add_ChangeFontName(__LocalInfo_ChangeFontNameEventHandler handler)
     {
         lock (this) {
             if (m_ConnectionPoint == null) { Init(); }
-            __LocalInfo_SinkHelper tmp = new __LocalInfo_SinkHelper();
-            int dwCookie = 0;
-            m_ConnectionPoint.Advise(tmp, out dwCookie);
-            tmp.m_dwCookie = dwCookie;
-            tmp.m_ChangeFontNameDelegate = h;
-            m_aEventSinkHelpers.Add(tmp);
+            __LocalInfo_SinkHelper helper = new __LocalInfo_SinkHelper();
+            m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+            helper.m_ChangeFontNameDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
         }
     }
 
-    public void remove_ChangeFontName(__LocalInfo_ChangeFontNameEventHandler h)
+    public void remove_ChangeFontName(__LocalInfo_ChangeFontNameEventHandler handler)
     {
         lock (this) {
             if (m_aEventSinkHelpers != null) {
@@ -191,10 +181,10 @@ internal sealed partial class __LocalInfo_EventProvider : __LocalInfo_Event, IDi
                 int iIndex = 0;
                 if (0 < iLength) {
                     do {
-                        __LocalInfo_SinkHelper tmp = (__LocalInfo_SinkHelper)(m_aEventSinkHelpers[iIndex]);
-                        if (tmp.m_ChangeFontNameDelegate != null && tmp.m_ChangeFontNameDelegate.Equals(h) == true) {
+                        __LocalInfo_SinkHelper helper = (__LocalInfo_SinkHelper)(m_aEventSinkHelpers[iIndex]);
+                        if (helper.m_ChangeFontNameDelegate != null && helper.m_ChangeFontNameDelegate.Equals(handler)) {
                             m_aEventSinkHelpers.RemoveAt(iIndex);
-                            m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The list is shared by all three font events. The connection point is
                             // released only when the last sink of any of them goes, so removing
                             // the last ChangeFontName handler keeps it open while ChangeFontSize
@@ -212,20 +202,18 @@ internal sealed partial class __LocalInfo_EventProvider : __LocalInfo_Event, IDi
         }
     }
 
-    public void add_ChangeFontSize(__LocalInfo_ChangeFontSizeEventHandler h)
+    public void add_ChangeFontSize(__LocalInfo_ChangeFontSizeEventHandler handler)
     {
         lock (this) {
             if (m_ConnectionPoint == null) { Init(); }
-            __LocalInfo_SinkHelper tmp = new __LocalInfo_SinkHelper();
-            int dwCookie = 0;
-            m_ConnectionPoint.Advise(tmp, out dwCookie);
-            tmp.m_dwCookie = dwCookie;
-            tmp.m_ChangeFontSizeDelegate = h;
-            m_aEventSinkHelpers.Add(tmp);
+            __LocalInfo_SinkHelper helper = new __LocalInfo_SinkHelper();
+            m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+            helper.m_ChangeFontSizeDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
         }
     }
 
-    public void remove_ChangeFontSize(__LocalInfo_ChangeFontSizeEventHandler h)
+    public void remove_ChangeFontSize(__LocalInfo_ChangeFontSizeEventHandler handler)
     {
         lock (this) {
             if (m_aEventSinkHelpers != null) {
@@ -233,10 +221,10 @@ internal sealed partial class __LocalInfo_EventProvider : __LocalInfo_Event, IDi
                 int iIndex = 0;
                 if (0 < iLength) {
                     do {
-                        __LocalInfo_SinkHelper tmp = (__LocalInfo_SinkHelper)(m_aEventSinkHelpers[iIndex]);
-                        if (tmp.m_ChangeFontSizeDelegate != null && tmp.m_ChangeFontSizeDelegate.Equals(h) == true) {
+                        __LocalInfo_SinkHelper helper = (__LocalInfo_SinkHelper)(m_aEventSinkHelpers[iIndex]);
+                        if (helper.m_ChangeFontSizeDelegate != null && helper.m_ChangeFontSizeDelegate.Equals(handler)) {
                             m_aEventSinkHelpers.RemoveAt(iIndex);
-                            m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (iLength > 1)  break;
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -250,20 +238,18 @@ internal sealed partial class __LocalInfo_EventProvider : __LocalInfo_Event, IDi
         }
     }
 
-    public void add_ChangeMenuFontSize(__LocalInfo_ChangeMenuFontSizeEventHandler h)
+    public void add_ChangeMenuFontSize(__LocalInfo_ChangeMenuFontSizeEventHandler handler)
     {
         lock (this) {
             if (m_ConnectionPoint == null) { Init(); }
-            __LocalInfo_SinkHelper tmp = new __LocalInfo_SinkHelper();
-            int dwCookie = 0;
-            m_ConnectionPoint.Advise(tmp, out dwCookie);
-            tmp.m_dwCookie = dwCookie;
-            tmp.m_ChangeMenuFontSizeDelegate = h;
-            m_aEventSinkHelpers.Add(tmp);
+            __LocalInfo_SinkHelper helper = new __LocalInfo_SinkHelper();
+            m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+            helper.m_ChangeMenuFontSizeDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
         }
     }
 
-    public void remove_ChangeMenuFontSize(__LocalInfo_ChangeMenuFontSizeEventHandler h)
+    public void remove_ChangeMenuFontSize(__LocalInfo_ChangeMenuFontSizeEventHandler handler)
     {
         lock (this) {
             if (m_aEventSinkHelpers != null) {
@@ -271,10 +257,10 @@ internal sealed partial class __LocalInfo_EventProvider : __LocalInfo_Event, IDi
                 int iIndex = 0;
                 if (0 < iLength) {
                     do {
-                        __LocalInfo_SinkHelper tmp = (__LocalInfo_SinkHelper)(m_aEventSinkHelpers[iIndex]);
-                        if (tmp.m_ChangeMenuFontSizeDelegate != null && tmp.m_ChangeMenuFontSizeDelegate.Equals(h) == true) {
+                        __LocalInfo_SinkHelper helper = (__LocalInfo_SinkHelper)(m_aEventSinkHelpers[iIndex]);
+                        if (helper.m_ChangeMenuFontSizeDelegate != null && helper.m_ChangeMenuFontSizeDelegate.Equals(handler)) {
                             m_aEventSinkHelpers.RemoveAt(iIndex);
-                            m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (iLength > 1)  break;
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;

@@ -81,8 +81,8 @@ internal sealed partial class __INIManager5_EventProvider
         lock (this) {
             try {
                 if (m_ConnectionPoint != null) {
-                    foreach (__INIManager5_SinkHelper tmp in m_aEventSinkHelpers) {
-                        m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                    foreach (__INIManager5_SinkHelper helper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     }
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                 }
@@ -118,8 +118,8 @@ internal sealed partial class __LocalInfo_EventProvider
         lock (this) {
             try {
                 if (m_ConnectionPoint != null) {
-                    foreach (__LocalInfo_SinkHelper tmp in m_aEventSinkHelpers) {
-                        m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                    foreach (__LocalInfo_SinkHelper helper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     }
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                 }
