@@ -519,8 +519,8 @@ namespace EvdeZo {
         }
         
         /// <summary>
-        /// ANGLE_MODE is an enum from TServerCommon and crosses as its underlying integer, so the
-        /// enum's values must stay aligned with the type library.
+        /// ANGLE_MODE is an enum and crosses as its underlying integer, so the enum's values must
+        /// stay aligned with the type library.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027094)]
         ANGLE_MODE gAngleMode {
